@@ -8,10 +8,10 @@ namespace Zentevik.EvvaVex.Private.Connectivity.Interfaces.Dicom.Access
 		/// <summary>
 		/// Unsubscribe needs the same arguments that were used to subscribe.
 		/// </summary>
-		void Subscribe(MediaEventHandler eventListener, string mediaInfo,
+		void Subscribe(RemovableMediaEventHandler eventListener, string mediaInfo,
 						bool forEjectEvent, IRemovableMediaEvents mediaEvents);
 
-		void Unsubscribe(MediaEventHandler eventListener, string  mediaInfo,
+		void Unsubscribe(RemovableMediaEventHandler eventListener, string  mediaInfo,
 						bool forEjectEvent, IRemovableMediaEvents mediaEvents);
 	}
 }

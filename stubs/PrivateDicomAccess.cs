@@ -1,0 +1,8 @@
+// Stand-in for the product's base assembly that declares the types of namespace Zentevik.EvvaVex.Private.Interfaces.Dicom.Access;
+// compiled in because that assembly can't be had. The types are left empty: this library uses none of their members.
+
+namespace Zentevik.EvvaVex.Private.Interfaces.Dicom.Access
+{
+	public interface IDICOMTransferSyntax { }
+	public interface IDICOMConnection { }
+}

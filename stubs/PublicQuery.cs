@@ -1,0 +1,11 @@
+// Stand-in for the product's base assembly that declares the types of namespace Zentevik.EvvaVex.Public.Interfaces.DataAccess.Query;
+// compiled in because that assembly can't be had. The types are left empty: this library uses none of their members.
+
+namespace Zentevik.EvvaVex.Public.Interfaces.DataAccess.Query
+{
+	public interface IDataQuery { }
+	public interface IDataQueryExpression { }
+	public interface IDataQueryExpressionFactory { }
+	public interface IDataQueryItemsFactory { }
+	public interface IDataQueryEvaluate { }
+}
