@@ -32,7 +32,7 @@ namespace Example
 			return 0;
 		}
 
-		// The lines to print for a command and its codes; null for an argument list that is none.
+		// The lines to print for a command and its codes; null for an argument list it does not know.
 		private static string[] Lookup(string[] args)
 		{
 			if (args.Length == 0)
