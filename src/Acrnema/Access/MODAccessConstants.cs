@@ -57,7 +57,7 @@ namespace Zentevik.EvvaVex.Private.Connectivity.Interfaces.Acrnema.Access
 		public const int osiodiskStOk			= 0;
 		public const int osiodiskStNotMounted	= 1;
 		public const int osiodiskStAlreadyMounted= 2;
-		public const uint osiodiskStNoDevice	= 3;
+		public const int osiodiskStNoDevice	= 3;
 		public const int osiodiskStNoVolume		= 4;
 		public const int osiodiskStOffline		= 5;
 		public const int osiodiskStNotSupported	= 6;
