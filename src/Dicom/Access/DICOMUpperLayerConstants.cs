@@ -53,7 +53,7 @@ namespace Zentevik.EvvaVex.Private.Connectivity.Interfaces.Dicom.Access
 		public const byte		fieldNeverFilled						= 255;
 
 
-		// PercCONRESULT
+		// PRESENTATION CONTEXT RESULTS
 	
 		public const byte		presconResultAccepted						= (0);
 		/// <summary>
@@ -65,7 +65,7 @@ namespace Zentevik.EvvaVex.Private.Connectivity.Interfaces.Dicom.Access
 		public const byte		presconResultTransferSyntaxNotSupported		= (4);
 
 
-		// SstructDLTYPES
+		// REJECT RESULTS AND SOURCES
 
 		public const byte		rejectResultPermanent						= (0x01);
 		/// <summary>
@@ -80,7 +80,7 @@ namespace Zentevik.EvvaVex.Private.Connectivity.Interfaces.Dicom.Access
 
 		
 
-		// SstructDL_REASON_codes
+		// REJECT REASONS
 
 		public const byte		rejectReasonNoGiven							= (0x01);
 		/// <summary>
