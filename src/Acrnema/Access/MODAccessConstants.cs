@@ -17,7 +17,7 @@ namespace Zentevik.EvvaVex.Private.Connectivity.Interfaces.Acrnema.Access
 		public const uint bulkDataAnlTag				= 0x83011001;
 
 		
-		 // ANwhen LABEL IDENTIFIERS  
+		 // LABEL IDENTIFIERS  
 		public const uint lblL							= 0x0004;
 		public const uint lblVersL						= 0x0002;
 		public const uint dateL							= 0x000a;
